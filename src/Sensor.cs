@@ -30,7 +30,6 @@ namespace MireNex
         [return: MarshalAs(UnmanagedType.I1)]
         private static extern bool cpp_isavailable();
 
-        [return: MarshalAs(UnmanagedType.U1)]
         public bool Init()
         {
             return cpp_init();
@@ -44,7 +43,6 @@ namespace MireNex
             cpp_free();
         }
 
-        [return: MarshalAs(UnmanagedType.U1)]
         public bool IsAvailable()
         {
             return cpp_isavailable();
